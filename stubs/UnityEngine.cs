@@ -16,7 +16,7 @@ namespace UnityEngine
 
     public static class Mathf
     {
-        public static float Sqrt(float f) { return (float)Math.Sqrt(f); }
+        public static float Sqrt(float f) { return MathF.Sqrt(f); }
     }
 }
 
